@@ -19,7 +19,7 @@ public class WWWRanking : MonoBehaviour {
 	IEnumerator Start () {
 		
 		//www通信の設定　ランキングにプレイヤー名を渡している
-		WWW www =  new WWW(url + PlayerPrefs.GetString("Player_Name"));
+		WWW www =  new WWW(url + System.Uri.EscapeDataString(PlayerPrefs.GetString("Player_Name")));
 
 		//通信が終わってからシーンを移動
 		yield return www;

@@ -10,13 +10,13 @@ public class JobTests {
     [Fact]
     public void RankingSendsPlayerNameThenLoadsGameScene() {
         HttpClient.DefaultProxy = new System.Net.WebProxy("http://127.0.0.1:9");
-        Environment.SetEnvironmentVariable("Player_Name", "Alice");
+        Environment.SetEnvironmentVariable("Player_Name", "Alice&Bob");
         WWWRanking ranking = new WWWRanking();
         ranking.SendMessage("Awake");
         ranking.SendMessage("Start");
         string text = output.ToString();
         Assert.Contains("OpenURL http://www.score-board.example/ranking/ranking.cgi\n", text);
-        Assert.Contains("WWW http://www.score-board.example/ranking/kakikae.cgi?Alice\n", text);
+        Assert.Contains("WWW http://www.score-board.example/ranking/kakikae.cgi?Alice%26Bob\n", text);
         Assert.EndsWith("LoadLevel gameScene\n", text);
     }
 
